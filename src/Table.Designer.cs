@@ -74,10 +74,7 @@ namespace DisabledSlots
             // 
             // Disable
             // 
-            var Alignment = new DataGridViewCellStyle();
-
-            Alignment.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            this.Disable.DefaultCellStyle = Alignment;
+            this.Disable.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.Disable.HeaderText = "Disable";
             this.Disable.Name = "Disable";
             this.Disable.ReadOnly = true;
@@ -150,7 +147,7 @@ namespace DisabledSlots
             // label
             // 
             this.label.AutoSize = true;
-            this.label.Font = new System.Drawing.Font("Arial Narrow", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label.Font = new System.Drawing.Font("Arial Narrow", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label.Location = new System.Drawing.Point(231, 9);
             this.label.Name = "label";
             this.label.Size = new System.Drawing.Size(132, 26);
@@ -166,7 +163,7 @@ namespace DisabledSlots
             this.Controls.Add(this.enableAll);
             this.Controls.Add(this.disableAll);
             this.Controls.Add(this.dataGrid);
-            this.Font = new System.Drawing.Font("Arial Narrow", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font("Arial Narrow", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.FormBorderStyle = FormBorderStyle.None;
             this.MaximizeBox = false;
             this.Name = "Table";
